@@ -10,7 +10,7 @@ namespace AxMany2PDFX {
     /// </summary>
     [AxHost.ClsidAttribute("{59995656-309c-4aa3-a9eb-691988815c28}")]
     [DesignTimeVisible(true)]
-    public class AxgtMany2PDFX : AxHost {
+    public partial class AxgtMany2PDFX : AxHost {
         
         /// <summary>
         /// This is null until AttachInterfaces succeeds. Every member below checks it and throws
