@@ -1,7 +1,7 @@
 // Stand-in for the Many2PDFX ActiveX control, which can't be had here. It is the window inside the
-// host and a plain converter: the document's text, one line to a line in Helvetica 12 pt, laid out
-// on pages of the set size and margins and written as a PDF with PdfPig. ActivateLicense stands in
-// for the licence check and always refuses. Every other setting is held as given.
+// host and a plain converter: the document's text, one line to a line in DejaVu Sans 12 pt (Debian's
+// fonts-dejavu-core), laid out on pages of the set size and margins and written as a PDF with PdfPig.
+// ActivateLicense stands in for the licence check and always refuses. Every other setting is held as given.
 namespace Many2PDFX {
     using System;
     using System.Collections.Generic;
@@ -14,12 +14,12 @@ namespace Many2PDFX {
     using System.Text.RegularExpressions;
     using System.Windows.Forms;
     using UglyToad.PdfPig.Core;
-    using UglyToad.PdfPig.Fonts.Standard14Fonts;
     using UglyToad.PdfPig.Writer;
 
     [Guid("59995656-309c-4aa3-a9eb-691988815c28")]
     public class gtMany2PDFX : Control, IgtMany2PDFX {
         private const double FontSize = 12, LineHeight = 14;
+        private const string FontFile = "/usr/share/fonts/truetype/dejavu/DejaVuSans.ttf";
 
         private string inputFile, document;
         private bool documentIsHtml;
@@ -175,7 +175,7 @@ namespace Many2PDFX {
             var pages = Pages(PagesToRender, pageCount);
 
             var builder = new PdfDocumentBuilder();
-            var font = builder.AddStandard14Font(Standard14Font.Helvetica);
+            var font = builder.AddTrueTypeFont(File.ReadAllBytes(FontFile));
             builder.DocumentInformation.Title = DocInfoTitle;
             builder.DocumentInformation.Author = DocInfoAuthor;
             builder.DocumentInformation.Subject = DocInfoSubject;
@@ -207,10 +207,11 @@ namespace Many2PDFX {
             return all.Where(chosen.Contains);
         }
 
-        /// <summary>Tags dropped, a line ended at br and at the end of a block, entities decoded.</summary>
+        /// <summary>Tags dropped, a line ended at br and at the end of a block, a space at the end of a cell, entities decoded.</summary>
         private static string HtmlToText(string html) {
             string text = Regex.Replace(html, @"\s+", " ");
             text = Regex.Replace(text, @"<br\s*/?>|</(p|div|li|tr|h[1-6])\s*>", "\n", RegexOptions.IgnoreCase);
+            text = Regex.Replace(text, @"</t[dh]\s*>", " ", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, "<[^>]*>", "");
             return string.Join("\n", WebUtility.HtmlDecode(text).Split('\n').Select(line => line.Trim()));
         }

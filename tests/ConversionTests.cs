@@ -75,9 +75,9 @@ public class ConversionTests : OnForm {
 
     [Fact]
     public void StreamOfHtmlBecomesTextInAStream() {
-        Pdf.LoadFromStream(new MemoryStream(Encoding.UTF8.GetBytes("<div>Fish &amp; chips</div><p>two</p>")), Many2PDFX.TxgtStreamType.HTML);
+        Pdf.LoadFromStream(new MemoryStream(Encoding.UTF8.GetBytes("<div>Crème &amp; brûlée</div><table><tr><td>Café</td><th>3</th></tr></table>")), Many2PDFX.TxgtStreamType.HTML);
         using (var pdf = RenderToStream(Pdf.RenderDocument)) {
-            Assert.Equal("Fish & chips two", Text(pdf, 1));
+            Assert.Equal("Crème & brûlée Café 3", Text(pdf, 1));
         }
     }
 
