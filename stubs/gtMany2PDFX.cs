@@ -1,6 +1,7 @@
 // Stand-in for the Many2PDFX ActiveX control, which can't be had here. It is the window inside the
-// host and a plain converter: the document's text, one line to a line in DejaVu Sans 12 pt (Debian's
-// fonts-dejavu-core), laid out on pages of the set size and margins and written as a PDF with PdfPig.
+// host and a plain converter: the document's text, each line broken at the right margin, in DejaVu
+// Sans 12 pt (Debian's fonts-dejavu-core), laid out on pages of the set size and margins and written
+// as a PDF with PdfPig.
 // ActivateLicense stands in for the licence check and always refuses. Every other setting is held as given.
 namespace Many2PDFX {
     using System;
@@ -168,11 +169,14 @@ namespace Many2PDFX {
                 width = height;
                 height = turned;
             }
+            lines = Wrap(lines, width - (PageLeftMargin + PageRightMargin) * unit);
             double top = (PageTopMargin + PageHeaderHeight) * unit;
             double bottom = (PageBottomMargin + PageFooterHeight) * unit;
             int perPage = Math.Max(1, (int)((height - top - bottom) / LineHeight));
             int pageCount = Math.Max(1, (lines.Length + perPage - 1) / perPage);
             var pages = Pages(PagesToRender, pageCount);
+            if (!pages.Any())
+                throw new InvalidOperationException("PagesToRender \"" + PagesToRender + "\" names none of the document's " + pageCount + " pages.");
 
             var builder = new PdfDocumentBuilder();
             var font = builder.AddTrueTypeFont(File.ReadAllBytes(FontFile));
@@ -193,6 +197,27 @@ namespace Many2PDFX {
             return builder.Build();
         }
 
+        /// <summary>Each line broken at its spaces into pieces no wider than the room; a word wider than it stands alone.</summary>
+        private static string[] Wrap(string[] lines, double room) {
+            using (var ruler = new PdfDocumentBuilder()) {
+                var font = ruler.AddTrueTypeFont(File.ReadAllBytes(FontFile));
+                var page = ruler.AddPage(1, 1);
+                var wrapped = new List<string>();
+                foreach (string line in lines) {
+                    string piece = null;
+                    foreach (string word in line.Split(' ')) {
+                        string longer = piece == null ? word : piece + " " + word;
+                        if (piece != null && page.MeasureText(longer, FontSize, new PdfPoint(0, 0), font).Last().EndBaseLine.X > room) {
+                            wrapped.Add(piece);
+                            piece = word;
+                        } else piece = longer;
+                    }
+                    wrapped.Add(piece);
+                }
+                return wrapped.ToArray();
+            }
+        }
+
         /// <summary>The numbers of the pages to render, in order: every page for an empty list,
         /// else those of a list such as "1,3-5" that the document has.</summary>
         private static IEnumerable<int> Pages(string list, int pageCount) {
@@ -207,9 +232,10 @@ namespace Many2PDFX {
             return all.Where(chosen.Contains);
         }
 
-        /// <summary>Tags dropped, a line ended at br and at the end of a block, a space at the end of a cell, entities decoded.</summary>
+        /// <summary>Tags dropped with the head, scripts and styles, a line ended at br and at the end of a block, a space at the end of a cell, entities decoded.</summary>
         private static string HtmlToText(string html) {
             string text = Regex.Replace(html, @"\s+", " ");
+            text = Regex.Replace(text, @"<(head|script|style)\b.*?</\1\s*>", "", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"<br\s*/?>|</(p|div|li|tr|h[1-6])\s*>", "\n", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, @"</t[dh]\s*>", " ", RegexOptions.IgnoreCase);
             text = Regex.Replace(text, "<[^>]*>", "");

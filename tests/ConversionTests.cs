@@ -54,12 +54,12 @@ public class ConversionTests : OnForm {
 
     [Fact]
     public void PageSettingsShapeTheLayout() {
-        Pdf.LoadFromString("Top line", Many2PDFX.TxgtFormatType.PlainText);
+        Pdf.LoadFromString("Top line\n" + string.Join(" ", Enumerable.Repeat("word", 200)), Many2PDFX.TxgtFormatType.PlainText);
         Pdf.MeasurementUnit = Many2PDFX.TxgtUnitType.Millimetres;
         Pdf.PageWidth = 210;
         Pdf.PageHeight = 297;
         Pdf.PageOrientation = Many2PDFX.TxgtPrinterOrientation.Landscape;
-        Pdf.PageLeftMargin = 20;
+        Pdf.PageLeftMargin = Pdf.PageRightMargin = 20;
         Pdf.PageTopMargin = 10;
         Pdf.PageHeaderHeight = 15;
 
@@ -70,6 +70,8 @@ public class ConversionTests : OnForm {
             var word = page.GetWords().First();
             Assert.Equal(20 * 72 / 25.4, word.BoundingBox.Left, 0);
             Assert.Equal(page.Height - 25 * 72 / 25.4 - 12, word.BoundingBox.Bottom, 0);
+            Assert.Equal(202, page.GetWords().Count());
+            Assert.InRange(page.GetWords().Max(w => w.BoundingBox.Right), 600, page.Width - 20 * 72 / 25.4);
         }
     }
 
@@ -83,7 +85,7 @@ public class ConversionTests : OnForm {
 
     [Fact]
     public void HtmlStringLosesItsTags() {
-        Pdf.LoadFromHtmlString("<h1>Title</h1>\n<b>bold</b><br>next");
+        Pdf.LoadFromHtmlString("<head><title>Page</title><style>b { color: red }</style></head>\n<h1>Title</h1>\n<b>bold</b><br>next");
         using (var pdf = RenderToStream(Pdf.RenderSimpleHTML)) {
             var page = pdf.GetPage(1);
             Assert.Equal("Title bold next", Text(pdf, 1));
@@ -112,6 +114,8 @@ public class ConversionTests : OnForm {
             Assert.Equal(3, pdf.NumberOfPages);
             Assert.StartsWith("Line 93 ", Text(pdf, 2));
         }
+        Pdf.PagesToRender = "5-6";
+        Assert.Throws<InvalidOperationException>(() => RenderToStream(Pdf.RenderDocument));
     }
 
     [Fact]
