@@ -169,7 +169,8 @@ namespace Many2PDFX {
                 width = height;
                 height = turned;
             }
-            lines = Wrap(lines, width - (PageLeftMargin + PageRightMargin) * unit);
+            byte[] fontData = File.ReadAllBytes(FontFile);
+            lines = Wrap(lines, width - (PageLeftMargin + PageRightMargin) * unit, fontData);
             double top = (PageTopMargin + PageHeaderHeight) * unit;
             double bottom = (PageBottomMargin + PageFooterHeight) * unit;
             int perPage = Math.Max(1, (int)((height - top - bottom) / LineHeight));
@@ -179,7 +180,7 @@ namespace Many2PDFX {
                 throw new InvalidOperationException("PagesToRender \"" + PagesToRender + "\" names none of the document's " + pageCount + " pages.");
 
             var builder = new PdfDocumentBuilder();
-            var font = builder.AddTrueTypeFont(File.ReadAllBytes(FontFile));
+            var font = builder.AddTrueTypeFont(fontData);
             builder.DocumentInformation.Title = DocInfoTitle;
             builder.DocumentInformation.Author = DocInfoAuthor;
             builder.DocumentInformation.Subject = DocInfoSubject;
@@ -198,9 +199,9 @@ namespace Many2PDFX {
         }
 
         /// <summary>Each line broken at its spaces into pieces no wider than the room; a word wider than it stands alone.</summary>
-        private static string[] Wrap(string[] lines, double room) {
+        private static string[] Wrap(string[] lines, double room, byte[] fontData) {
             using (var ruler = new PdfDocumentBuilder()) {
-                var font = ruler.AddTrueTypeFont(File.ReadAllBytes(FontFile));
+                var font = ruler.AddTrueTypeFont(fontData);
                 var page = ruler.AddPage(1, 1);
                 var wrapped = new List<string>();
                 foreach (string line in lines) {
