@@ -169,27 +169,28 @@ namespace Many2PDFX {
                 width = height;
                 height = turned;
             }
-            byte[] fontData = File.ReadAllBytes(FontFile);
-            lines = Wrap(lines, width - (PageLeftMargin + PageRightMargin) * unit, fontData);
+            var builder = new PdfDocumentBuilder();
+            var font = builder.AddTrueTypeFont(File.ReadAllBytes(FontFile));
+            // The first page to render is also the ruler that Wrap measures on: measuring adds nothing to it.
+            var page = builder.AddPage(width, height);
+            lines = Wrap(lines, width - (PageLeftMargin + PageRightMargin) * unit, page, font);
             double top = (PageTopMargin + PageHeaderHeight) * unit;
             double bottom = (PageBottomMargin + PageFooterHeight) * unit;
             int perPage = Math.Max(1, (int)((height - top - bottom) / LineHeight));
             int pageCount = Math.Max(1, (lines.Length + perPage - 1) / perPage);
-            var pages = Pages(PagesToRender, pageCount);
-            if (!pages.Any())
+            int[] pages = Pages(PagesToRender, pageCount).ToArray();
+            if (pages.Length == 0)
                 throw new InvalidOperationException("PagesToRender \"" + PagesToRender + "\" names none of the document's " + pageCount + " pages.");
 
-            var builder = new PdfDocumentBuilder();
-            var font = builder.AddTrueTypeFont(fontData);
             builder.DocumentInformation.Title = DocInfoTitle;
             builder.DocumentInformation.Author = DocInfoAuthor;
             builder.DocumentInformation.Subject = DocInfoSubject;
             builder.DocumentInformation.Keywords = DocInfoKeywords;
             builder.DocumentInformation.Creator = DocInfoCreator;
-            foreach (int number in pages) {
-                var page = builder.AddPage(width, height);
+            for (int k = 0; k < pages.Length; k++) {
+                if (k > 0) page = builder.AddPage(width, height);
                 if (!RenderText) continue;
-                var pageLines = lines.Skip((number - 1) * perPage).Take(perPage).ToArray();
+                var pageLines = lines.Skip((pages[k] - 1) * perPage).Take(perPage).ToArray();
                 for (int i = 0; i < pageLines.Length; i++) {
                     if (pageLines[i].Length > 0)
                         page.AddText(pageLines[i], FontSize, new PdfPoint(PageLeftMargin * unit, height - top - FontSize - i * LineHeight), font);
@@ -198,25 +199,21 @@ namespace Many2PDFX {
             return builder.Build();
         }
 
-        /// <summary>Each line broken at its spaces into pieces no wider than the room; a word wider than it stands alone.</summary>
-        private static string[] Wrap(string[] lines, double room, byte[] fontData) {
-            using (var ruler = new PdfDocumentBuilder()) {
-                var font = ruler.AddTrueTypeFont(fontData);
-                var page = ruler.AddPage(1, 1);
-                var wrapped = new List<string>();
-                foreach (string line in lines) {
-                    string piece = null;
-                    foreach (string word in line.Split(' ')) {
-                        string longer = piece == null ? word : piece + " " + word;
-                        if (piece != null && page.MeasureText(longer, FontSize, new PdfPoint(0, 0), font).Last().EndBaseLine.X > room) {
-                            wrapped.Add(piece);
-                            piece = word;
-                        } else piece = longer;
-                    }
-                    wrapped.Add(piece);
+        /// <summary>Each line broken at its spaces into pieces no wider than the room, measured on the page in the font; a word wider than it stands alone.</summary>
+        private static string[] Wrap(string[] lines, double room, PdfPageBuilder page, PdfDocumentBuilder.AddedFont font) {
+            var wrapped = new List<string>();
+            foreach (string line in lines) {
+                string piece = null;
+                foreach (string word in line.Split(' ')) {
+                    string longer = piece == null ? word : piece + " " + word;
+                    if (piece != null && page.MeasureText(longer, FontSize, new PdfPoint(0, 0), font).Last().EndBaseLine.X > room) {
+                        wrapped.Add(piece);
+                        piece = word;
+                    } else piece = longer;
                 }
-                return wrapped.ToArray();
+                wrapped.Add(piece);
             }
+            return wrapped.ToArray();
         }
 
         /// <summary>The numbers of the pages to render, in order: every page for an empty list,
